@@ -123,7 +123,6 @@ namespace Ice.Lib.Framework
                     case "SaveTool": OnClickSave(); break;
                     case "ClearTool": OnClickClear(); break;
                     case "ExitTool": Close(); break;
-                    case "PrimarySearchTool": OnClickSearch(new Ice.Lib.Searches.SearchOptions()); break;
                     default: OnClickMiscTool(e.Tool.Key); break;
                 }
             };

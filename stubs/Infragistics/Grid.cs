@@ -101,11 +101,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 // The bound row refused the value: drop the edit so the cell shows the old value.
                 e.ThrowException = false;
-                e.Cancel = false;
                 CancelEdit();
-                if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].DataBoundItem is DataRowView)
-                    ((DataRowView)Rows[e.RowIndex].DataBoundItem).CancelEdit();
-                Refresh();
             };
         }
 
