@@ -182,12 +182,16 @@ namespace Ice.UI.FormFunctions
         private static IEnumerable<DataRow> Pick(DataTable table, bool multiSelect)
         {
             if (Answer != null) return Answer(table);
+            DataTable shown = table.Copy();
+            DataColumn mark = shown.Columns.Add("Pick", typeof(bool));
+            mark.SetOrdinal(0);
+            foreach (DataRow row in shown.Rows) row[mark] = false;
             using (var dialog = new Form { Text = "Search", Width = 640, Height = 420, StartPosition = FormStartPosition.CenterParent })
             {
                 var grid = new DataGridView
                 {
-                    Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = multiSelect, AllowUserToAddRows = false,
-                    SelectionMode = DataGridViewSelectionMode.FullRowSelect, DataSource = table,
+                    Dock = DockStyle.Fill, AllowUserToAddRows = false, MultiSelect = false,
+                    SelectionMode = DataGridViewSelectionMode.FullRowSelect, DataSource = shown,
                 };
                 var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Right };
                 var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
@@ -198,12 +202,23 @@ namespace Ice.UI.FormFunctions
                 dialog.CancelButton = cancel;
                 grid.DataBindingComplete += (s, e) =>
                 {
-                    // Only the columns that hold something for at least one row are worth showing.
+                    // Only the columns that hold something for at least one row are worth showing;
+                    // the Pick check boxes are the one editable column (when several may be picked).
                     foreach (DataGridViewColumn col in grid.Columns)
-                        col.Visible = table.Rows.Cast<DataRow>().Any(r => !r.IsNull(col.DataPropertyName) && r[col.DataPropertyName].ToString() != "");
+                    {
+                        col.ReadOnly = col.DataPropertyName != "Pick";
+                        col.Visible = col.DataPropertyName == "Pick" ? multiSelect
+                            : shown.Rows.Cast<DataRow>().Any(r => !r.IsNull(col.DataPropertyName) && r[col.DataPropertyName].ToString() != "");
+                    }
                 };
+                grid.CurrentCellDirtyStateChanged += (s, e) => grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                int current = -1;
+                dialog.FormClosing += (s, e) => { grid.EndEdit(); current = grid.CurrentRow == null ? -1 : grid.CurrentRow.Index; };
                 if (dialog.ShowDialog() != DialogResult.OK) return null;
-                return grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).Select(r => ((DataRowView)r.DataBoundItem).Row).ToList();
+                // The rows ticked, or else the row the user stands on.
+                var ticked = Enumerable.Range(0, shown.Rows.Count).Where(i => (bool)shown.Rows[i][mark]).ToList();
+                if (ticked.Count == 0 && current >= 0) ticked.Add(shown.Rows.IndexOf(((DataRowView)grid.Rows[current].DataBoundItem).Row));
+                return ticked.Select(i => table.Rows[i]).ToList();
             }
         }
     }

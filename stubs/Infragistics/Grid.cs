@@ -102,6 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
                 // The bound row refused the value: drop the edit so the cell shows the old value.
                 e.ThrowException = false;
                 CancelEdit();
+                Focus();
             };
         }
 
@@ -194,6 +195,13 @@ namespace Infragistics.Win.UltraWinGrid
                 int col = CurrentCell != null ? CurrentCell.ColumnIndex : Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
                 CurrentCell = Rows[value].Cells[col];
             }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            // Rows that came while the grid was hidden are laid out again when it shows.
+            if (Visible) Rebind();
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
