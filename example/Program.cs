@@ -11,7 +11,6 @@ static class Program
     [STAThread]
     static void Main(string[] args)
     {
-        Application.EnableVisualStyles();
         var trans = new Transaction(null);
         var form = new AssetDepreciationForm(trans);
         if (args.Length == 4 && args[0] == "agent")

@@ -18,10 +18,10 @@ namespace Tests
                 h.Pick("assetRegPanel", "btnAssetRegList", "TAXREG");
                 h.Find<EpiUltraCombo>("cmbCalcOption").SelectedValue = "POST";
                 h.Click("SubmitTool");
-                Assert.Equal("Submitted to SystemTaskAgent as task 1", h.Status);
-                Assert.Equal("TAXREG", h.Stored(Path.Combine("agent", "SystemTaskAgent", "0", "1.xml"))["AssetRegList"]);
+                Assert.Equal("Submitted to SystemAgent as task 1", h.Status);
+                Assert.Equal("TAXREG", h.Stored(Path.Combine("agent", "SystemAgent", "0", "1.xml"))["AssetRegList"]);
             }
-            using (var h = new Harness(new ReportArgs("SystemTaskAgent", 0, 1), store))
+            using (var h = new Harness(new ReportArgs("SystemAgent", 0, 1), store))
             {
                 Assert.Equal(new[] { "FA-1002", "O'NEIL-1" }, Harness.Codes(h.Find<EpiUltraGrid>("grdAssetList"), "AssetNum"));
                 Assert.Equal(new[] { "TAXREG" }, Harness.Codes(h.Find<EpiUltraGrid>("grdAssetRegList"), "AssetRegID"));

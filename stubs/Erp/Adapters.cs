@@ -49,13 +49,13 @@ namespace Erp.Adapters
 
         /// <summary>
         /// The where-clause as a DataTable filter: lookup(Key, 'A,B') > 0 becomes Key IN ('A','B').
-        /// Quotes stay doubled inside the literals; trailing blanks of a literal are ignored, as in SQL.
+        /// Quotes stay doubled inside the literals; the filter's string comparisons ignore trailing
+        /// blanks, as SQL does.
         /// </summary>
         public static string ToFilter(string whereClause)
         {
-            string filter = Regex.Replace(whereClause, @"lookup\((\w+),\s*'((?:[^']|'')*)'\)\s*>\s*0", m =>
+            return Regex.Replace(whereClause, @"lookup\((\w+),\s*'((?:[^']|'')*)'\)\s*>\s*0", m =>
                 m.Groups[1].Value + " IN (" + string.Join(",", m.Groups[2].Value.Split(',').Select(code => "'" + code + "'")) + ")");
-            return Regex.Replace(filter, "'(?:[^']|'')*'", m => "'" + m.Value.Substring(1, m.Length - 2).TrimEnd(' ') + "'");
         }
     }
 

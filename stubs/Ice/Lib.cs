@@ -84,7 +84,7 @@ namespace Ice.Lib.Report
 {
     public static class EpiReportFunctions
     {
-        public const string SystemAgent = "SystemTaskAgent";
+        public const string SystemAgent = "SystemAgent";
 
         /// <summary>The column's values of the rows still in the table, in order, joined by '~'.</summary>
         public static string CreateList(DataTable table, string columnName)

@@ -14,19 +14,15 @@ namespace Ice.Lib.Framework
 
     public class EpiNotifyArgs : EventArgs
     {
-        public EpiNotifyArgs(object sender, int row, int column) { Sender = sender; Row = row; Column = column; }
-        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType type) { Sender = sender; Row = row; NotifyType = type; }
-        public object Sender { get; private set; }
+        public EpiNotifyArgs(object sender, int row, int column) { Row = row; }
+        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType type) { Row = row; }
         public int Row { get; private set; }
-        public int Column { get; private set; }
-        public EpiTransaction.NotifyType NotifyType { get; private set; }
     }
 
     /// <summary>A named view on one table of the transaction, with a current row.</summary>
     public class EpiDataView
     {
         public DataView dataView { get; set; }
-        public string ViewName { get; set; }
         public int Row { get; set; } = -1;
         public int Column { get; set; }
         public bool HasRow { get { return dataView != null && Row >= 0 && Row < dataView.Count; } }
@@ -69,7 +65,6 @@ namespace Ice.Lib.Framework
         protected void loadEpiDataView(EpiDataView view, string viewName, DataTable table, bool notify)
         {
             view.dataView = new DataView(table);
-            view.ViewName = viewName;
             EpiDataViews[viewName] = view;
             if (notify) view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
         }

@@ -48,8 +48,7 @@ namespace Infragistics.Win.UltraWinDock
 
     public class DockAreaPane : DockablePaneBase
     {
-        public DockAreaPane(DockedLocation location, Guid id) { DockedLocation = location; }
-        public DockedLocation DockedLocation { get; private set; }
+        public DockAreaPane(DockedLocation location, Guid id) { }
         public ChildPaneStyle ChildPaneStyle { get; set; }
         public PanesCollection Panes { get; } = new PanesCollection();
         public Size UnfilledSize { get; set; }

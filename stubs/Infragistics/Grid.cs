@@ -119,7 +119,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The rows the grid shows, whatever it was bound to.</summary>
-        public DataView BoundView
+        private DataView BoundView
         {
             get
             {

@@ -19,7 +19,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         public string Key { get { return Label.Name; } set { Label.Name = value; } }
         public PanelSizingMode SizingMode { get { return Label.Spring ? PanelSizingMode.Spring : PanelSizingMode.Automatic; } set { Label.Spring = value == PanelSizingMode.Spring; } }
         public PanelStyle Style { get; set; }
-        public int Width { get; set; }
 
         public string Text
         {

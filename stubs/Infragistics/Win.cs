@@ -18,10 +18,7 @@ namespace Infragistics.Win
         public string ForceApplyResources { get; set; }
     }
 
-    public class FontData
-    {
-        public string Name { get; set; }
-    }
+    public class FontData { }
 }
 
 namespace Infragistics.Win.Misc
