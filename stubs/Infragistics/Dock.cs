@@ -41,16 +41,11 @@ namespace Infragistics.Win.UltraWinDock
         public Rectangle OriginalControlBounds { get; set; }
     }
 
-    public class PanesCollection : List<DockablePaneBase>
-    {
-        public new void AddRange(IEnumerable<DockablePaneBase> panes) { base.AddRange(panes); }
-    }
-
     public class DockAreaPane : DockablePaneBase
     {
         public DockAreaPane(DockedLocation location, Guid id) { }
         public ChildPaneStyle ChildPaneStyle { get; set; }
-        public PanesCollection Panes { get; } = new PanesCollection();
+        public List<DockablePaneBase> Panes { get; } = new List<DockablePaneBase>();
         public Size UnfilledSize { get; set; }
         public Guid DockedBefore { get; set; }
         public Point FloatingLocation { get; set; }
@@ -92,7 +87,8 @@ namespace Infragistics.Win.UltraWinDock
                 Control dockingArea = window?.Parent;
                 if (area.ChildPaneStyle != ChildPaneStyle.TabGroup || dockingArea == null)
                 {
-                    foreach (var pane in panes) { pane.Control.Dock = DockStyle.Fill; if (window != null) window.Dock = DockStyle.Fill; }
+                    foreach (var pane in panes) pane.Control.Dock = DockStyle.Fill;
+                    if (window != null) window.Dock = DockStyle.Fill;
                     if (dockingArea != null) dockingArea.Dock = DockStyle.Fill;
                     continue;
                 }

@@ -94,7 +94,6 @@ namespace Infragistics.Win.UltraWinGrid
                 menu.Items.Clear();
                 menu.Items.Add(string.IsNullOrEmpty(DisplayLayout.AddNewBox.Prompt) ? "Add" : DisplayLayout.AddNewBox.Prompt, null, (o, a) => InsertRow());
                 menu.Items.Add("Delete", null, (o, a) => DeleteRows());
-                e.Cancel = false;
             };
             ContextMenuStrip = menu;
             DataError += (s, e) =>

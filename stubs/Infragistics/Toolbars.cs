@@ -110,11 +110,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
     }
 
-    public class ToolbarsCollection : List<UltraToolbar>
-    {
-        public new void AddRange(IEnumerable<UltraToolbar> toolbars) { base.AddRange(toolbars); }
-    }
-
     public class ToolClickEventArgs : EventArgs
     {
         public ToolClickEventArgs(ToolBase tool) { Tool = tool; }
@@ -124,7 +119,6 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class UltraToolbarsManager : Component, ISupportInitialize
     {
-        private bool initializing;
         private bool built;
 
         public UltraToolbarsManager(IContainer container)
@@ -133,7 +127,7 @@ namespace Infragistics.Win.UltraWinToolbars
             Tools = new ToolsCollection(this);
         }
 
-        public ToolbarsCollection Toolbars { get; } = new ToolbarsCollection();
+        public List<UltraToolbar> Toolbars { get; } = new List<UltraToolbar>();
         public ToolsCollection Tools { get; private set; }
         public int DesignerFlags { get; set; }
         public ContainerControl DockWithinContainer { get; set; }
@@ -142,13 +136,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public event ToolClickEventHandler ToolClick;
 
-        public void BeginInit() { initializing = true; }
-        public void EndInit() { initializing = false; built = true; ToolsChanged(); }
+        public void BeginInit() { }
+        public void EndInit() { built = true; ToolsChanged(); }
 
         /// <summary>Tools added or changed: tools with one key share the root tool's properties.</summary>
         internal void ToolsChanged()
         {
-            if (initializing || !built) return;
+            if (!built) return;
             foreach (ToolBase root in Tools)
             {
                 root.SharedProps.Changed -= OnPropsChanged;
@@ -215,7 +209,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     if (child.InstanceProps.IsFirstInGroup && menu.DropDownItems.Count > 0) menu.DropDownItems.Add(new ToolStripSeparator());
                     menu.DropDownItems.Add(CreateItem(child, false));
                 }
-                item = onToolStrip ? (ToolStripItem)new ToolStripDropDownButton(props.Caption, null, menu.DropDownItems.Cast<ToolStripItem>().ToArray()) : menu;
+                item = menu;
             }
             else if (onToolStrip)
             {
