@@ -895,8 +895,9 @@ namespace Erp.UI.Proc.AssetDepreciation
          {
             trans.Delete();
          }
-         catch
+         catch (Exception ex)
          {
+            ExceptionBox.Show(ex);
          }
       }
 

@@ -234,7 +234,9 @@ namespace Erp.UI.Proc.AssetDepreciation
 			BitFlag.Header.VisiblePosition = 35;
 			BitFlag.Hidden = true;
 			GlobalFAClass.Header.VisiblePosition = 36;
+			GlobalFAClass.Hidden = true;
 			GlobalLock.Header.VisiblePosition = 38;
+			GlobalLock.Hidden = true;
 			RowMod.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
 			RowMod.Header.VisiblePosition = 39;
 			RowMod.Hidden = true;

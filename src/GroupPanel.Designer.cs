@@ -230,7 +230,9 @@ namespace Erp.UI.Proc.AssetDepreciation
             ultraGridColumn40.Header.VisiblePosition = 15;
             ultraGridColumn40.Hidden = true;
             ultraGridColumn41.Header.VisiblePosition = 40;
+            ultraGridColumn41.Hidden = true;
             ultraGridColumn42.Header.VisiblePosition = 42;
+            ultraGridColumn42.Hidden = true;
             ultraGridColumn43.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
             ultraGridColumn43.Header.VisiblePosition = 41;
             ultraGridColumn43.Hidden = true;

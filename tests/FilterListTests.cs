@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Ice.Lib.Framework;
 using Xunit;
 
@@ -59,6 +60,8 @@ namespace Tests
                 groups.InsertRow();
                 h.Type(groups, "GroupCode", "IT ");
                 Assert.Equal("IT equipment", groups.Rows[0].Cells["Description"].Value);
+                Assert.Equal(new[] { "ClassCode", "Description" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+                Assert.Equal(new[] { "GroupCode", "Description" }, groups.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
                 Assert.Empty(h.Errors);
             }
         }
@@ -104,6 +107,10 @@ namespace Tests
                 methods.ActiveRowIndex = 0;
                 h.Click("DeleteTool");
                 Assert.Equal(new[] { "DB" }, Harness.Codes(methods, "AssetMethod"));
+                h.Click("DeleteTool");
+                h.Click("DeleteTool");
+                Assert.Empty(Harness.Codes(methods, "AssetMethod"));
+                Assert.Equal("There is no row to delete.", Assert.Single(h.Errors).Message);
             }
         }
     }

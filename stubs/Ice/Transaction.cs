@@ -90,11 +90,11 @@ namespace Ice.Lib.Framework
             view.Notify(new EpiNotifyArgs(this, index, NotifyType.Initialize));
         }
 
-        /// <summary>Deletes the current row of the view last used.</summary>
+        /// <summary>Deletes the current row of the view last used; refuses when there is none.</summary>
         public void Delete()
         {
             EpiDataView view = LastView;
-            if (view == null || !view.HasRow) return;
+            if (view == null || !view.HasRow) throw new Ice.Common.BusinessObjectException("There is no row to delete.");
             view.dataView[view.Row].Delete();
             view.Row = Math.Min(view.Row, view.dataView.Count - 1);
             view.Notify(new EpiNotifyArgs(this, view.Row, NotifyType.Initialize));
