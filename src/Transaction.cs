@@ -104,17 +104,17 @@ namespace Erp.UI.Proc.AssetDepreciation
             }           
         }
 
-        protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             if (preSubmit())
             {
-                adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum); 
+                adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum); 
             }
         }
 
-        protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             
             // loadParams reads the current parameter row, so it runs only when the agent has
             // returned at least one row.

@@ -181,8 +181,8 @@ namespace Ice.Lib.Framework
 
         protected abstract string adapterGetTokenList(string tokenDataType);
         protected abstract void adapterRunDirect();
-        protected abstract void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum);
-        protected abstract void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum);
+        protected abstract void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum);
+        protected abstract void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum);
         protected abstract void adapterClearDataSets();
         protected abstract bool adapterGetNewParameters();
         protected abstract void adapterGetParamTaskDef();
